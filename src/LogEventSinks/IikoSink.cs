@@ -16,7 +16,7 @@ namespace Plugin.Extension.LogEventSinks
         /// Sink Constructor
         /// </summary>
         /// <param name="formatProvider"> Provides formatting information for a format
-        /// operation. This parameter is overloaded. See <see cref="IFormatProvider" />/ </param>
+        /// operation. This parameter is overloaded. See <see cref="IFormatProvider" /> </param>
         public IikoSink(IFormatProvider formatProvider)
         {
             _formatProvider = formatProvider;
